@@ -1,0 +1,11 @@
+using System.Data.Common;
+using TalmeraToolkit.Data;
+using TalmeraToolkit.Utility;
+
+namespace Talmera.Common.Data
+{
+    public class BasicDbManager : DbManager
+    {
+        static BasicDbManager() { BribeViaCode.Startup(); }
+    }
+}

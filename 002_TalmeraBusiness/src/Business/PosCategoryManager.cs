@@ -1,0 +1,17 @@
+namespace Talmera.Business
+{
+    using Talmera.Common.ComponentModel;
+    using Talmera.Common.Data;
+    using Talmera.Model;
+    using Talmera.DataAccessor;
+    using TalmeraToolkit.Reflection;
+    using TalmeraToolkit.EditableObjects;
+
+    public class PosCategoryManager : XmlDBManager<PosCategoryAccessor, PosCategoryEntity>
+    {
+        static PosCategoryManager()
+        {
+            BribeViaCode.Startup();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Talmera.Business
+{
+    using Talmera.Common.ComponentModel;
+    using Talmera.Common.Data;
+    using Talmera.Model;
+    using Talmera.DataAccessor;
+    using TalmeraToolkit.Reflection;
+    using TalmeraToolkit.EditableObjects;
+
+    public class PosOrderTransManager : XmlDBManager<PosOrderTransAccessor, PosOrderTransEntity>
+    {
+        static PosOrderTransManager()
+        {
+            BribeViaCode.Startup();
+        }
+
+		public PosOrderTransManager()
+        {
+		}            
+    }
+}

@@ -1,0 +1,17 @@
+namespace Talmera.Business
+{
+    using Talmera.Common.ComponentModel;
+    using Talmera.Common.Data;
+    using Talmera.Model;
+    using Talmera.DataAccessor;
+    using TalmeraToolkit.Reflection;
+    using TalmeraToolkit.EditableObjects;
+
+    public class PosRoleManager : XmlDBManager<PosRoleAccessor, PosRoleEntity>
+    {
+        static PosRoleManager()
+        {
+            BribeViaCode.Startup();
+        }
+    }
+}

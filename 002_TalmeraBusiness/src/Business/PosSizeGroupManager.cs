@@ -1,0 +1,21 @@
+namespace Talmera.Business
+{
+    using Talmera.Common.ComponentModel;
+    using Talmera.Common.Data;
+    using Talmera.Model;
+    using Talmera.DataAccessor;
+    using TalmeraToolkit.Reflection;
+    using TalmeraToolkit.EditableObjects;
+
+    public class PosSizeGroupManager : XmlDBManager<PosSizeGroupAccessor, PosSizeGroupEntity>
+    {
+        static PosSizeGroupManager()
+        {
+            BribeViaCode.Startup();
+        }
+
+		public PosSizeGroupManager()
+        {
+		}            
+    }
+}

@@ -1,0 +1,21 @@
+namespace Talmera.Business
+{
+    using Talmera.Common.ComponentModel;
+    using Talmera.Common.Data;
+    using Talmera.Model;
+    using Talmera.DataAccessor;
+    using TalmeraToolkit.Reflection;
+    using TalmeraToolkit.EditableObjects;
+
+    public class PosMoneyBoxManager : XmlDBManager<PosMoneyBoxAccessor, PosMoneyBoxEntity>
+    {
+        static PosMoneyBoxManager()
+        {
+            BribeViaCode.Startup();
+        }
+
+		public PosMoneyBoxManager()
+        {
+		}            
+    }
+}
