@@ -1,17 +1,32 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono, libgdiplus), builds every project and runs all the tests.
+# Installs what is missing (Mono, libgdiplus, MariaDB), starts MariaDB and loads the schema into the
+# database talmera (user talmera, password talmera), builds the stand-in of stubs/ and every project,
+# and runs all the tests.
 # Usage: bash build.sh
 set -euo pipefail
 cd "$(dirname "$0")"
 
 missing=""
-for p in mono-complete libgdiplus; do
+for p in mono-complete libgdiplus mariadb-server; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"
 done
 if [ -n "$missing" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
+
+if ! mysqladmin ping >/dev/null 2>&1; then
+  mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
+  (mysqld_safe --user=mysql >/dev/null 2>&1 &)
+  for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
+fi
+mysql -e "CREATE DATABASE IF NOT EXISTS talmera CHARACTER SET utf8mb4;
+  CREATE USER IF NOT EXISTS 'talmera'@'localhost' IDENTIFIED BY 'talmera';
+  GRANT ALL ON talmera.* TO 'talmera'@'localhost';"
+mysql talmera < 001_Data/src/Talmera.Resources/Schema/Talmera.MariaDB.sql
+
+# the stand-in for the native code-protection runtime (see stubs/runtime.c)
+gcc -shared -fPIC -O2 -o stubs/libtalmeraruntime.so stubs/runtime.c
 
 dotnet build Talmera.sln
 dotnet test Talmera.sln --no-build
