@@ -624,3 +624,19 @@ FROM Pos_Vip_Sale_Trans_Detail d
 LEFT JOIN Pos_Vip_Sale_Trans t ON t.Bill_SID = d.Bill_SID
 LEFT JOIN Pos_Product_SKU k ON k.SKU_SID = d.SKU_SID
 LEFT JOIN Pos_Product p ON p.Product_SID = d.Product_SID;
+
+-- A product's history for PosProductAccessor.GetProductDetail: its retail sale lines and stock-check lines
+CREATE OR REPLACE VIEW pos_product_detail AS
+SELECT '零售' AS Trans_Type, t.Bill_SID, t.Bill_Code, t.Bill_Date, k.SKU_SID, k.Product_SKU, k.Bar_Code, p.Product_ID, p.Product_Name,
+  d.Quantity, d.Unit_Price, d.Line_Total_Price, 0 AS Diff_Quantity
+FROM Pos_Sale_Trans_Detail d
+JOIN Pos_Sale_Trans t ON t.Bill_SID = d.Bill_SID
+JOIN Pos_Product_SKU k ON k.SKU_SID = d.SKU_SID
+LEFT JOIN Pos_Product p ON p.Product_SID = k.Product_SID
+UNION ALL
+SELECT '盘点', h.Bill_SID, h.Bill_Code, h.Bill_Date, k.SKU_SID, k.Product_SKU, k.Bar_Code, p.Product_ID, p.Product_Name,
+  d.Quantity, 0, 0, d.Diff_Quantity
+FROM Pos_Stock_Check_Detail d
+JOIN Pos_Stock_Check h ON h.Bill_SID = d.Bill_SID
+JOIN Pos_Product_SKU k ON k.SKU_SID = d.SKU_SID
+LEFT JOIN Pos_Product p ON p.Product_SID = k.Product_SID;
