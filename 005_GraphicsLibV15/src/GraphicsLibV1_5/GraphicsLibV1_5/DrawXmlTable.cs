@@ -111,16 +111,18 @@ namespace WinPrinter.Drawing
 								sParsedData = objCell.Text;
 							}
 
-							objLabel = new DrawLabel(this.Graphics, this.Rectangle);
+							objLabel = new DrawLabel(this.Graphics, new Rectangle(formX, formY, colW, iCurrentBaseHeight));
 							objLabel.TextFormat = new TextFormat(objCell.TextFormat);
 							objLabel.Text = sParsedData;
 							objLabel.Draw();
 
-							int X = int.Parse(objXmlTable.X);
-							formY = formY	+ iCurrentBaseHeight
-								+ cellSpacing
-								+ int.Parse(objXmlTable.BorderFormat.BorderWidth);
+							formX = formX + colW + cellSpacing;
 						} // for column in row
+						formX = int.Parse(objXmlTable.X);
+						formY = formY	+ iCurrentBaseHeight
+							+ cellSpacing
+							+ int.Parse(objXmlTable.BorderFormat.BorderWidth);
+						_RowsFilled = iFirstRow - _startRow + 1;
 					} // for rows
 			} // if(XmlNode != null)
 
