@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Installs what is missing (Mono, libgdiplus, MariaDB), starts MariaDB and loads the schema into the
 # database talmera (user talmera, password talmera), builds the stand-in of stubs/ and every project,
-# and runs all the tests.
-# Usage: bash build.sh
+# and runs all the tests; or, with "example", loads the example's sample rows and runs the example.
+# Usage: bash build.sh [example]
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -29,4 +29,9 @@ mysql talmera < 001_Data/src/Talmera.Resources/Schema/Talmera.MariaDB.sql
 gcc -shared -fPIC -O2 -o stubs/libtalmeraruntime.so stubs/runtime.c
 
 dotnet build Talmera.sln
-dotnet test Talmera.sln --no-build
+if [ "${1:-}" = example ]; then
+  mysql talmera < example/sample.sql
+  mono example/bin/Debug/net48/Example.exe 2026-12-01 2026-12-02 example/day-sales.png
+else
+  dotnet test Talmera.sln --no-build
+fi
