@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Talmera.Business;
 using Talmera.Common.Data;
+using TalmeraToolkit.DataAccess;
 using Xunit;
 
 namespace Talmera.Tests
@@ -78,6 +79,19 @@ namespace Talmera.Tests
             Assert.Equal(2, count);
             Assert.Equal("S11", page.Single().BillCode);
             Assert.Null(page.Single().VipName);
+        }
+
+        public abstract class UnknownQueryAccessor : XmlDBAccessor<UnknownQueryAccessor>
+        {
+            [SqlQuery(ID = 99)]
+            public abstract int Unknown();
+        }
+
+        [Fact]
+        public void AQueryMissingFromTheSqlFileIsAnError()
+        {
+            var error = Assert.Throws<System.InvalidOperationException>(() => UnknownQueryAccessor.Accessor.Unknown());
+            Assert.Contains("UnknownQueryAccessor query 99", error.Message);
         }
 
         [Fact]
