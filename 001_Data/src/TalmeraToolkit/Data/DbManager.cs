@@ -66,10 +66,7 @@ namespace TalmeraToolkit.Data
             IList list = (IList)Activator.CreateInstance(listType);
             using (DbDataReader reader = CreateCommand(sql, parameters).ExecuteReader())
             {
-                while (reader.Read())
-                {
-                    list.Add(EntityMapper.Map(reader, entityType));
-                }
+                EntityMapper.Fill(reader, entityType, list);
             }
             return list;
         }
