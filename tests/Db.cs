@@ -9,20 +9,25 @@ namespace Talmera.Tests
     /// </summary>
     static class Db
     {
+        static MySqlConnection Open()
+        {
+            var connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["Talmera"].ConnectionString);
+            connection.Open();
+            return connection;
+        }
+
         public static void Exec(string sql)
         {
-            using (var connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["Talmera"].ConnectionString))
+            using (var connection = Open())
             {
-                connection.Open();
                 new MySqlCommand(sql, connection).ExecuteNonQuery();
             }
         }
 
         public static DataTable Table(string sql)
         {
-            using (var connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["Talmera"].ConnectionString))
+            using (var connection = Open())
             {
-                connection.Open();
                 var table = new DataTable();
                 table.Load(new MySqlCommand(sql, connection).ExecuteReader());
                 return table;
