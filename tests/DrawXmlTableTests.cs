@@ -37,8 +37,7 @@ namespace Talmera.Tests
             return ink;
         }
 
-        [Fact]
-        public void CellsLandInTheirColumnsAndRowsWithTheirFormats()
+        static DataSet Sales()
         {
             var sales = new DataTable("Sales");
             sales.Columns.Add("Day", typeof(DateTime));
@@ -47,6 +46,13 @@ namespace Talmera.Tests
             sales.Rows.Add(new DateTime(2026, 2, 2), 80m);
             var data = new DataSet();
             data.Tables.Add(sales);
+            return data;
+        }
+
+        [Fact]
+        public void CellsLandInTheirColumnsAndRowsWithTheirFormats()
+        {
+            DataSet data = Sales();
             var doc = new XmlDocument();
             doc.LoadXml(Layout);
 
@@ -80,6 +86,32 @@ namespace Talmera.Tests
             for (int x = 0; x < drawn.Width; x++)
                 for (int y = 0; y < drawn.Height; y++)
                     Assert.True(expected.GetPixel(x, y) == drawn.GetPixel(x, y), "pixel " + x + "," + y + " differs");
+        }
+
+        [Fact]
+        public void RowsStopAtTheRectangleBottomAndTheNextPageStartsAtStartRow()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(Layout);
+            Bitmap drawn = Blank();
+            using (var g = Graphics.FromImage(drawn))
+            {
+                // the first row ends at y 25, the second at 50
+                var table = new DrawXmlTable(g, new Rectangle(0, 0, 260, 40), doc.DocumentElement) { DataSource = Sales() };
+                table.Draw();
+                Assert.Equal(1, table.RowsFilled);
+                Assert.Equal(0, Ink(drawn, new Rectangle(0, 26, 260, 54)));
+
+                table.StartRow = table.RowsFilled;
+                g.Clear(Color.White);
+                table.Draw();
+                Assert.Equal(1, table.RowsFilled);
+                Assert.True(Ink(drawn, new Rectangle(168, 5, 70, 20)) > 10, "80.00 is not on the second page");
+
+                table.Rectangle = new Rectangle(0, 0, 260, 20);
+                table.Draw();
+                Assert.Equal(0, table.RowsFilled);
+            }
         }
     }
 }

@@ -91,9 +91,11 @@ namespace WinPrinter.Drawing
 
 				// 表格由左上角位置列印
 				
+				_RowsFilled = 0;
 					for(iFirstRow = _startRow; iFirstRow < iTotRows; iFirstRow++)
 					{
 						iCurrentBaseHeight = int.Parse(objXmlTable.Rows[0].Height);
+						if(formY + iCurrentBaseHeight > this.Rectangle.Bottom) break; // 超出繪製範圍，其餘列留給下一頁
 						for(int j = 0; j < objXmlTable.Rows[0].Cells.Count; j++)
 						{
 							objCell = objXmlTable.Rows[0].Cells[j];
