@@ -3,6 +3,7 @@ using System.Linq;
 using Talmera.Business;
 using Talmera.Common.Data;
 using TalmeraToolkit.DataAccess;
+using TalmeraToolkit.Mapping;
 using Xunit;
 
 namespace Talmera.Tests
@@ -35,6 +36,24 @@ namespace Talmera.Tests
             var sizes = PosSizeManager.GetPageList(new List<Condition> { new Condition("Sequence", ">", 1) }, 1, 1);
             Assert.Equal("Medium", sizes.Single().SizeName);
             Assert.Equal(2, PosSizeManager.GetDataCount(new List<Condition> { new Condition("Sequence", ">", 1) }));
+
+            // a key of two fields orders by both
+            Db.Exec(@"DELETE FROM Pos_Size_Group;
+                INSERT INTO Pos_Size_Group (Size_Group_SID, Size_SID) VALUES (2, 1), (1, 3), (1, 2);");
+            Assert.Equal(new[] { "1:2", "1:3", "2:1" }, SizeInGroupManager.GetPageList(null, 1, 3).Select(g => g.SizeGroupSID + ":" + g.SizeSID));
+        }
+
+        [TableName("Pos_Size_Group")]
+        public class SizeInGroup : Talmera.Common.ComponentModel.BizEntity
+        {
+            [PrimaryKey, MapField("Size_Group_SID")]
+            public int SizeGroupSID;
+            [PrimaryKey, MapField("Size_SID")]
+            public int SizeSID;
+        }
+
+        public abstract class SizeInGroupManager : XmlDBManager<Talmera.DataAccessor.PosSizeGroupAccessor, SizeInGroup>
+        {
         }
 
         [Fact]

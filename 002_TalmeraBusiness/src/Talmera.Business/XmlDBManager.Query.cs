@@ -79,11 +79,13 @@ namespace Talmera.Business
         {
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             StringBuilder sql = new StringBuilder("SELECT * FROM " + source + GetWhere(conditions, parameters));
+            string orderBy = " ORDER BY ";
             foreach (FieldInfo field in typeof(T).GetFields())
             {
                 if (Attribute.IsDefined(field, typeof(PrimaryKeyAttribute)))
                 {
-                    sql.Append(" ORDER BY " + ((MapFieldAttribute)Attribute.GetCustomAttribute(field, typeof(MapFieldAttribute))).MapName);
+                    sql.Append(orderBy + ((MapFieldAttribute)Attribute.GetCustomAttribute(field, typeof(MapFieldAttribute))).MapName);
+                    orderBy = ", ";
                 }
             }
             if (pageSize > 0)
