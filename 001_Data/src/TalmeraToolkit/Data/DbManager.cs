@@ -48,7 +48,8 @@ namespace TalmeraToolkit.Data
 
         public DataTable ExecuteDataTable(string sql, IDictionary<string, object> parameters)
         {
-            using (DbDataReader reader = CreateCommand(sql, parameters).ExecuteReader())
+            using (DbCommand command = CreateCommand(sql, parameters))
+            using (DbDataReader reader = command.ExecuteReader())
             {
                 DataTable table = new DataTable();
                 table.Load(reader);
@@ -64,7 +65,8 @@ namespace TalmeraToolkit.Data
             Type entityType = listType.GetInterfaces().Concat(new[] { listType })
                 .First(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IList<>)).GetGenericArguments()[0];
             IList list = (IList)Activator.CreateInstance(listType);
-            using (DbDataReader reader = CreateCommand(sql, parameters).ExecuteReader())
+            using (DbCommand command = CreateCommand(sql, parameters))
+            using (DbDataReader reader = command.ExecuteReader())
             {
                 EntityMapper.Fill(reader, entityType, list);
             }
@@ -76,7 +78,10 @@ namespace TalmeraToolkit.Data
         /// </summary>
         public object ExecuteScalar(Type type, string sql, IDictionary<string, object> parameters)
         {
-            return ConvertTo.ChangeType(CreateCommand(sql, parameters).ExecuteScalar(), type);
+            using (DbCommand command = CreateCommand(sql, parameters))
+            {
+                return ConvertTo.ChangeType(command.ExecuteScalar(), type);
+            }
         }
 
         private DbCommand CreateCommand(string sql, IDictionary<string, object> parameters)
