@@ -23,7 +23,7 @@ fi
 mysql -e "CREATE DATABASE IF NOT EXISTS talmera CHARACTER SET utf8mb4;
   CREATE USER IF NOT EXISTS 'talmera'@'localhost' IDENTIFIED BY 'talmera';
   GRANT ALL ON talmera.* TO 'talmera'@'localhost';"
-mysql talmera < 001_Data/src/Talmera.Resources/Schema/Talmera.MariaDB.sql
+mysql talmera < src/Talmera.Resources/Schema/Talmera.MariaDB.sql
 
 # the stand-in for the native code-protection runtime (see stubs/runtime.c)
 gcc -shared -fPIC -O2 -o stubs/libtalmeraruntime.so stubs/runtime.c
