@@ -8,11 +8,11 @@ namespace WinPrinter.Drawing
     public interface IDesignable : IPaintable
     {
         /// <summary>
-        /// Test whether the x, y issue are set on the element
+        /// Test whether the point x, y lies on the element
         /// </summary>
         /// <param name="x">x</param>
         /// <param name="y">y</param>
-        /// <returns>Return is x, y issue are set on the element</returns>
+        /// <returns>Whether the point x, y lies on the element</returns>
         bool HitTest(int x, int y);
 
         /// <summary>
